@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public enum GameState
+{
+	Playing
+}
+
+public class GameEvent : MonoBehaviour
+{
+	public static GameEvent Instance;
+
+	public GameState GameStatus;
+
+	private void Awake()
+	{
+		Instance = this;
+	}
+}
