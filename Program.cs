@@ -8,7 +8,7 @@ public static class Program
 	public static void Main(string[] args)
 	{
 		var notice = new GameObject();
-		Scene = new GameObject(new CannonScript(), new StartScreenAudioManager { StartClip1 = new() }, new PrivacyPolicy { Policy = notice }, new mainscript(), new GameEvent(), new Animator(), new AudioSource());
+		Scene = new GameObject(new CannonScript(), new StartScreenAudioManager { StartClip1 = new() }, new PrivacyPolicy { Policy = notice }, new mainscript(), new GameEvent(), new Animator(), new AudioSource(), new ParticleSystem());
 		Scene.SendMessage("Awake");
 		Scene.SendMessage("Start");
 		foreach (var arg in args)
@@ -20,6 +20,6 @@ public static class Program
 				(Input.mousePosition, Input.mouseHeld) = (new(float.Parse(p[0]), float.Parse(p[1]), 0), true);
 			Scene.SendMessage("Update");
 		}
-		Console.WriteLine($"cannon at {Scene.transform.rotation.eulerAngles.z:0.##} degrees, notice gone: {notice.destroyed}, music playing: {Scene.GetComponent<AudioSource>().isPlaying}");
+		Console.WriteLine($"cannon at {Scene.transform.rotation.eulerAngles.z:0.##} degrees, notice gone: {notice.destroyed}, music playing: {Scene.components.OfType<AudioSource>().First().isPlaying}");
 	}
 }

@@ -15,6 +15,7 @@ public class CannonScript : MonoBehaviour
 		StartPos = base.transform.position;
 		Input.multiTouchEnabled = false;
 		Anim = GetComponent<Animator>();
+		CannonParticles = GetComponent<ParticleSystem>();
 	}
 
 	private void Update()
@@ -70,6 +71,7 @@ public class CannonScript : MonoBehaviour
 
 	private void ShootEffect()
 	{
+		CannonParticles.Play();
 	}
 
 	private void ShakeCannon()

@@ -83,7 +83,6 @@ public class GameObject
 	public object[] components;
 	public bool destroyed;
 	public GameObject(params object[] components) { this.components = components; foreach (var m in components.OfType<MonoBehaviour>()) m.gameObject = this; }
-	public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 	public void SendMessage(string methodName) { foreach (var m in components.OfType<MonoBehaviour>()) m.Invoke(methodName, 0); }
 }
 
@@ -96,7 +95,7 @@ public class MonoBehaviour : Object
 {
 	public GameObject gameObject;
 	public Transform transform => gameObject.transform;
-	public T GetComponent<T>() => gameObject.GetComponent<T>();
+	public T GetComponent<T>() => GetComponents<T>().FirstOrDefault();
 	public T[] GetComponents<T>() => gameObject.components.OfType<T>().ToArray();
 	public void Invoke(string methodName, float time) => GetType().GetMethod(methodName, Instance | Public | NonPublic)?.Invoke(this, null);
 }

@@ -3,7 +3,7 @@ using Xunit;
 
 public class JobTests
 {
-	static T Get<T>() => Program.Scene.GetComponent<T>();
+	static T Get<T>() => Program.Scene.components.OfType<T>().First();
 
 	static bool NoticeGone => Get<PrivacyPolicy>().Policy.destroyed;
 
@@ -35,5 +35,13 @@ public class JobTests
 		Assert.True(NoticeGone);
 		Program.Main(["0,0"]);
 		Assert.True(NoticeGone);
+	}
+
+	[Fact]
+	public void ShootingShakesAndPlaysParticles()
+	{
+		Program.Main([]);
+		Get<CannonScript>().PlayShootParticles();
+		Assert.True(Get<Animator>().trigger == "Shake" && Get<ParticleSystem>().isPlaying);
 	}
 }
