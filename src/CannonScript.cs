@@ -31,7 +31,7 @@ public class CannonScript : MonoBehaviour
 		if (!mainscript.StopControl && GameEvent.Instance.GameStatus == GameState.Playing)
 		{
 			Vector3 vector = Vector2.zero;
-			vector = Camera.main.ScreenToWorldPoint(Input.mousePosition) - Vector3.back * 10f;
+			vector = ((!mou) ? pos : Camera.main.ScreenToWorldPoint(pos)) - Vector3.back * 10f;
 			Vector3 vector2 = pos;
 			Vector2 vector3 = Vector2.zero;
 			// With mou true the cannon is projected to screen space to match a screen point;
@@ -40,7 +40,7 @@ public class CannonScript : MonoBehaviour
 			Vector2 vector4 = new Vector2(vector2.x - vector3.x, vector2.y - vector3.y);
 			// 57.29578 is 180/π, turning radians to degrees; a direction of (1, 1) gives 45.
 			float z = Mathf.Atan2(vector4.y, vector4.x) * 57.29578f;
-			// Rotation is skipped while the pointer sits at or below lowerLineAngle.
+			// Rotation is skipped while the aimed point sits at or below lowerLineAngle.
 			if (vector.y > mainscript.Instance.lowerLineAngle)
 			{
 				base.transform.rotation = Quaternion.Euler(0f, 0f, z);

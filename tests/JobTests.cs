@@ -12,7 +12,7 @@ public class JobTests
 	{
 		Program.Main(["-1,1", "1,0"]);
 		Assert.Equal(135, Program.Scene.transform.rotation.eulerAngles.z, 3);
-		Program.Main(["1,1"]);
+		Program.Main(["1,0"]);
 		Get<CannonScript>().SetFinalScale(new(0, 4, 0));
 		Assert.Equal(90, Program.Scene.transform.rotation.eulerAngles.z, 3);
 		Assert.Equal(2, Program.Scene.transform.localScale.x, 3);
