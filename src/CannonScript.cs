@@ -30,14 +30,11 @@ public class CannonScript : MonoBehaviour
 	{
 		if (!mainscript.StopControl && GameEvent.Instance.GameStatus == GameState.Playing)
 		{
-			Vector3 vector = Vector2.zero;
-			vector = ((!mou) ? pos : Camera.main.ScreenToWorldPoint(pos)) - Vector3.back * 10f;
-			Vector3 vector2 = pos;
-			Vector2 vector3 = Vector2.zero;
+			Vector3 vector = (mou ? Camera.main.ScreenToWorldPoint(pos) : pos) - Vector3.back * 10f;
 			// With mou true the cannon is projected to screen space to match a screen point;
 			// otherwise pos must share the cannon's local space.
-			vector3 = ((!mou) ? ((Vector2)base.transform.localPosition) : ((Vector2)Camera.main.WorldToScreenPoint(base.transform.localPosition)));
-			Vector2 vector4 = new Vector2(vector2.x - vector3.x, vector2.y - vector3.y);
+			Vector2 vector3 = mou ? Camera.main.WorldToScreenPoint(base.transform.localPosition) : base.transform.localPosition;
+			Vector2 vector4 = new Vector2(pos.x - vector3.x, pos.y - vector3.y);
 			// 57.29578 is 180/π, turning radians to degrees; a direction of (1, 1) gives 45.
 			float z = Mathf.Atan2(vector4.y, vector4.x) * 57.29578f;
 			// Rotation is skipped while the aimed point sits at or below lowerLineAngle.
