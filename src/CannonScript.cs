@@ -26,21 +26,21 @@ public class CannonScript : MonoBehaviour
 		}
 	}
 
-	private void MousePoint(Vector3 pos, bool mou)
+	private void MousePoint(Vector3 pos, bool isScreenPoint)
 	{
 		if (!mainscript.StopControl && GameEvent.Instance.GameStatus == GameState.Playing)
 		{
-			Vector3 vector = (mou ? Camera.main.ScreenToWorldPoint(pos) : pos) - Vector3.back * 10f;
-			// With mou true the cannon is projected to screen space to match a screen point;
+			Vector3 aimPoint = (isScreenPoint ? Camera.main.ScreenToWorldPoint(pos) : pos) - Vector3.back * 10f;
+			// With isScreenPoint true the cannon is projected to screen space to match a screen point;
 			// otherwise pos must share the cannon's local space.
-			Vector2 vector3 = mou ? Camera.main.WorldToScreenPoint(base.transform.localPosition) : base.transform.localPosition;
-			Vector2 vector4 = new Vector2(pos.x - vector3.x, pos.y - vector3.y);
+			Vector2 cannonPoint = isScreenPoint ? Camera.main.WorldToScreenPoint(base.transform.localPosition) : base.transform.localPosition;
+			Vector2 direction = new Vector2(pos.x - cannonPoint.x, pos.y - cannonPoint.y);
 			// 57.29578 is 180/π, turning radians to degrees; a direction of (1, 1) gives 45.
-			float z = Mathf.Atan2(vector4.y, vector4.x) * 57.29578f;
+			float angle = Mathf.Atan2(direction.y, direction.x) * 57.29578f;
 			// Rotation is skipped while the aimed point sits at or below lowerLineAngle.
-			if (vector.y > mainscript.Instance.lowerLineAngle)
+			if (aimPoint.y > mainscript.Instance.lowerLineAngle)
 			{
-				base.transform.rotation = Quaternion.Euler(0f, 0f, z);
+				base.transform.rotation = Quaternion.Euler(0f, 0f, angle);
 			}
 		}
 	}
@@ -49,15 +49,15 @@ public class CannonScript : MonoBehaviour
 	{
 		position = new Vector3(Input.mousePosition.x, Input.mousePosition.y, 0f);
 		position = Camera.main.ScreenToWorldPoint(position);
-		float num = Vector2.Distance(StartPos, position) / 2f;
-		base.transform.localScale = new Vector3(num, 1f, 0f);
+		float scale = Vector2.Distance(StartPos, position) / 2f;
+		base.transform.localScale = new Vector3(scale, 1f, 0f);
 	}
 
 	public void SetFinalScale(Vector3 pos)
 	{
 		MousePoint(pos, false);
-		float num = Vector2.Distance(StartPos, pos) / 2f;
-		base.transform.localScale = new Vector3(num, 1f, 0f);
+		float scale = Vector2.Distance(StartPos, pos) / 2f;
+		base.transform.localScale = new Vector3(scale, 1f, 0f);
 	}
 
 	public void PlayShootParticles()

@@ -19,10 +19,10 @@ public class StartScreenAudioManager : MonoBehaviour
 	private void AddandPlayClip1()
 	{
 		// Needs at least one AudioSource on this object, or indexing fails.
-		AudioSource obj = StartScreenA[0];
-		obj.clip = StartClip1;
-		obj.loop = true;
-		obj.volume = 1f;
-		obj.Play();
+		AudioSource music = StartScreenA[0];
+		music.clip = StartClip1;
+		music.loop = true;
+		music.volume = 1f;
+		music.Play();
 	}
 }
