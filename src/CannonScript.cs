@@ -35,8 +35,8 @@ public class CannonScript : MonoBehaviour
 			// otherwise pos must share the cannon's local space.
 			Vector2 cannonPoint = isScreenPoint ? Camera.main.WorldToScreenPoint(base.transform.localPosition) : base.transform.localPosition;
 			Vector2 direction = new Vector2(pos.x - cannonPoint.x, pos.y - cannonPoint.y);
-			// 57.29578 is 180/π, turning radians to degrees; a direction of (1, 1) gives 45.
-			float angle = Mathf.Atan2(direction.y, direction.x) * 57.29578f;
+			// A direction of (1, 1) gives 45 degrees.
+			float angle = Mathf.Atan2(direction.y, direction.x) * Mathf.Rad2Deg;
 			// Rotation is skipped while the aimed point sits at or below lowerLineAngle.
 			if (aimPoint.y > mainscript.Instance.lowerLineAngle)
 			{

@@ -25,6 +25,7 @@ public record struct Quaternion(Vector3 eulerAngles)
 
 public static class Mathf
 {
+	public const float Rad2Deg = 57.29578f;
 	public static float Atan2(float y, float x) => MathF.Atan2(y, x);
 }
 
