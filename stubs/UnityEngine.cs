@@ -5,9 +5,7 @@ namespace UnityEngine;
 
 public record struct Vector2(float x, float y)
 {
-	public static Vector2 zero => default;
 	public static float Distance(Vector2 a, Vector2 b) => float.Hypot(a.x - b.x, a.y - b.y);
-	public static implicit operator Vector3(Vector2 v) => new(v.x, v.y, 0);
 	public static implicit operator Vector2(Vector3 v) => new(v.x, v.y);
 }
 
